@@ -11,6 +11,12 @@ namespace mirotro.CSGO_Bank
     [BepInDependency(PluginDependencyGuid2, BepInDependency.DependencyFlags.HardDependency)]
     public partial class CSGO_BankPlugin : BaseUnityPlugin
     {
+        const string PluginGuid = "mirotro.CSGO_Bank";
+        const string PluginName = "CSGO_Bank";
+        const string PluginVersion = "1.0.0";
+        const string PluginDependencyGuid = "nrgill28.Atlas";
+        const string PluginDependencyGuid2 = "nrgill28.Sodalite";
+        internal new static ManualLogSource Logger;
         internal static readonly string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)!;
 
         private void Awake()
@@ -21,7 +27,7 @@ namespace mirotro.CSGO_Bank
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "mirotro.CSGO_Bank");
+            new Harmony("mirotro.CSGO_Bank").PatchAll(Assembly.GetExecutingAssembly());
             AtlasPlugin.RegisterScene(Path.Combine(BasePath, "csgobank1"));
         }
     }
