@@ -27,7 +27,7 @@ namespace mirotro.CSGO_Bank
 
         private void LoadAssets()
         {
-            new Harmony("mirotro.CSGO_Bank").PatchAll(Assembly.GetExecutingAssembly());
+            new Harmony(PluginGuid).PatchAll(Assembly.GetExecutingAssembly());
             AtlasPlugin.RegisterScene(Path.Combine(BasePath, "csgobank1"));
         }
     }
